@@ -1,0 +1,17 @@
+// Plays Unity's part: starts the component, then uses it as a game would.
+using System;
+using System.Reflection;
+using GoogleMobileAds.Api;
+
+public static class Example {
+	public static void Main () {
+		typeof (RewardedVideoAdManager).GetMethod ("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke (new RewardedVideoAdManager (), null);
+		var game = RewardedVideoAdManager.Instance;
+		game.ShowAd ();
+		game.ShowAd ();
+		game.RequestRewardBasedVideo ();
+		game.ShowAd ();
+		Console.WriteLine ("loaded " + RewardBasedVideoAd.Instance.AdUnitId);
+		Console.WriteLine ("shown " + RewardBasedVideoAd.Instance.Shown);
+	}
+}
