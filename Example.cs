@@ -1,4 +1,3 @@
-// Plays Unity's part: starts the component, then uses it as a game would.
 using System;
 using System.Reflection;
 using GoogleMobileAds.Api;

@@ -30,6 +30,7 @@ public class RewardedVideoAdManager : MonoBehaviour {
 		if (rewardBasedVideo.IsLoaded()) 
 		{
 			rewardBasedVideo.Show ();
+			rewardBasedVideo.OnAdRewarded -= HandleRewardBasedVideoRewarded;
 			rewardBasedVideo.OnAdRewarded += HandleRewardBasedVideoRewarded;
 
 		}
@@ -39,6 +40,7 @@ public class RewardedVideoAdManager : MonoBehaviour {
 		if (r.IsLoaded()) 
 		{
 			r.Show ();
+			r.OnAdRewarded -= HandleRewardBasedVideoRewarded;
 			r.OnAdRewarded += HandleRewardBasedVideoRewarded;
 		}
 	}

@@ -1,4 +1,3 @@
-// Runs the example and checks what reached the SDK.
 using GoogleMobileAds.Api;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
@@ -8,6 +7,6 @@ public class RewardedVideoAdManagerTests {
 	public void StartShowRequestShowAndReward () {
 		Example.Main ();
 		Assert.AreEqual (2, RewardBasedVideoAd.Instance.Shown);
-		Assert.AreEqual ("HandleRewardBasedVideoRewarded", RewardBasedVideoAd.Instance.OnAdRewarded.Method.Name);
+		Assert.AreEqual ("HandleRewardBasedVideoRewarded", Assert.ContainsSingle (RewardBasedVideoAd.Instance.OnAdRewarded.GetInvocationList ()).Method.Name);
 	}
 }
